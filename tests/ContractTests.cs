@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using AnimationOrTween;
 using Xunit;
@@ -9,7 +8,7 @@ using Xunit;
 /// </summary>
 public class ContractTests
 {
-	static IEnumerable<int> Numbers<T>() where T : struct, Enum => Enum.GetValues<T>().Select(v => Convert.ToInt32(v)).Order();
+	static int[] Numbers<T>() where T : struct, Enum => Enum.GetValues<T>().Select(v => Convert.ToInt32(v)).Order().ToArray();
 
 	[Fact]
 	public void TweenPlaySignsPairUp()
